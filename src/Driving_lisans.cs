@@ -185,6 +185,7 @@ public class Driving_lisans : MonoBehaviour
     {
         ReklamScript.BannerGizle();
         ReklamScript.InsterstitialGoster();
+        Time.timeScale=1f;
      Application.LoadLevel("Status_scene");
     }
 

@@ -560,7 +560,7 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Software", (1));
             Caracter_bar_script.Game_money_write(-200f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            Status_bar_text_script.Health_bar = Status_bar_text_script.Health_bar - 15;
+            Status_bar_text_script.Health_bar_write(-15f);
             PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
             ReklamScript.InsterstitialGoster();
         }

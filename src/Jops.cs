@@ -769,7 +769,7 @@ public class Jops : MonoBehaviour
 
 	public void Translator()
 	{
-		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Language") == 1 && PlayerPrefs.GetInt("Acedemic_education") == 2)
+		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Languagee") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2)
 		{
 			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
@@ -793,7 +793,7 @@ public class Jops : MonoBehaviour
 
 	public void Architec()
 	{
-		if (PlayerPrefs.GetInt("office") == 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Architecture") == 1 && PlayerPrefs.GetInt("Acedemic_education") == 2 && PlayerPrefs.GetInt("building")==1)
+		if (PlayerPrefs.GetInt("office") == 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Architecture") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("building")==1)
 		{
 			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
@@ -1087,7 +1087,7 @@ public class Jops : MonoBehaviour
 
 		Caracter_bar_script.Dialog_message = Natif;
 
-		PlayerPrefs.SetFloat("Game_money", 0);
+		Caracter_bar_script.Game_money_write(-PlayerPrefs.GetFloat("Game_money"));
 		PlayerPrefs.SetInt("Caracter_age", Caracter_age_for_);
 	}
 

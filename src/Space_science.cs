@@ -157,6 +157,9 @@ public class Space_science : MonoBehaviour
     {
         ReklamScript.BannerGizle();
         ReklamScript.InsterstitialGoster();
+        // Once finished, Update calls Finish every frame and would pause again before the scene changes.
+        enabled = false;
+        Time.timeScale = 1;
         Application.LoadLevel("Status_scene");
     }
     public void Watch_ads()

@@ -30,7 +30,7 @@ namespace UnityEngine.SceneManagement
             List<MonoBehaviour> scripts = Scripts();
             foreach (MonoBehaviour s in scripts)
             {
-                if (!s.started && s.gameObject.activeSelf)
+                if (!s.started && s.enabled && s.gameObject.activeSelf)
                 {
                     s.started = true;
                     s.Send("Start");
@@ -70,7 +70,7 @@ namespace UnityEngine.SceneManagement
         static void Send(List<MonoBehaviour> scripts, string message, params object[] args)
         {
             foreach (MonoBehaviour s in scripts)
-                if (s.started && s.gameObject.activeSelf) s.Send(message, args);
+                if (s.started && s.enabled && s.gameObject.activeSelf) s.Send(message, args);
         }
 
         static bool OpenPending()

@@ -123,6 +123,8 @@ namespace UnityEngine
     /// </summary>
     public class MonoBehaviour : Component
     {
+        /// <summary>A disabled script gets no messages.</summary>
+        public bool enabled = true;
         internal bool started;
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
