@@ -48,7 +48,7 @@ public partial class Host
         Script<Caracter_bar_script>(new GameObject("Caracter_bar_script"));
         Script<Status_bar_text_script>(new GameObject("Status_bar_text_script"));
         Menubar menubar = Script<Menubar>(new GameObject("Menubar"));
-        Buttons(menubar, "Status_button Education_button Jop_button Buy_button Exit_button health_scene hunger_scene");
+        Buttons(menubar, null);
         GameObject[] page = menubar.Page_button;
         foreach (GameObject panel in page) panel.SetActive(false);
         On(page[0], () =>
@@ -67,9 +67,7 @@ public partial class Host
 
     void DrivingScene()
     {
-        GameObject car = Body("Car", 0, -4);
-        car.tag = "Car";
-        Driving_lisans driving = Script<Driving_lisans>(car);
+        Driving_lisans driving = Script<Driving_lisans>(Body("Car", 0, -4));
         Script<Camera>(new GameObject("Camera")).transform.position = new Vector3(0, 0, -10);
         for (int i = 1; i <= 6; i++) Solid("Traffic_cone", i % 2 == 0 ? 1.5f : -1.5f, i * 6);
         Solid("Park", 0, 42);

@@ -1,7 +1,8 @@
 /*
  * The game's ads over Google Mobile Ads: one banner that is shown or hidden, one interstitial and
- * one rewarded ad. A full-screen ad is shown only once it has loaded and is used up by showing,
- * so the callers ask for the next one. The ad unit ids are Google's published test ids.
+ * one rewarded ad. A full-screen ad is shown only once it has loaded and is used up by showing:
+ * the next interstitial is asked for here, the next rewarded ad by the caller that granted the
+ * reward. The ad unit ids are Google's published test ids.
  */
 using System;
 using GoogleMobileAds.Api;
@@ -44,6 +45,7 @@ public static class ReklamScript
         if (interstitial != null && interstitial.CanShowAd())
         {
             interstitial.Show();
+            InterstitialReklamAl();
         }
     }
 

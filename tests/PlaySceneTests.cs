@@ -5,6 +5,17 @@ using Xunit;
 public class PlaySceneTests
 {
     [Fact]
+    public void J1_ChoosingALanguageLocksTheOtherButton()
+    {
+        Session game = new Session();
+        Assert.Contains("Play_button_script.English_button: disabled", game.Run("click Play_button_script.Turk"));
+        Assert.Equal(1, PlayerPrefs.GetInt("Language"));
+
+        Assert.Contains("Play_button_script.Eng is not interactable", game.Run("click Play_button_script.Eng"));
+        Assert.Equal(1, PlayerPrefs.GetInt("Language"));
+    }
+
+    [Fact]
     public void J2_NewCharacterIsSavedAndStatusSceneOpens()
     {
         Session game = new Session();
@@ -25,5 +36,21 @@ public class PlaySceneTests
         Assert.Contains("Caracter_bar_script.Game_money_text: 0.5", shown);
         Assert.Contains("Status_bar_text_script.Health_bar_image: fill 0.2", shown);
         Assert.Contains("Status_bar_text_script.Hunger_bar_image: fill 0.2", shown);
+    }
+
+    [Fact]
+    public void J3_AReturningPlayerGoesStraightOnToTheStatusScene()
+    {
+        Session game = Session.Player(7400, 0);
+        Assert.Equal("Status_scene", SceneManager.activeScene);
+        Assert.Contains("Name: Ali", game.Printed);
+        Assert.Equal(7400, PlayerPrefs.GetInt("Caracter_age"));
+    }
+
+    [Fact]
+    public void J4_RateOpensTheStoreAddress()
+    {
+        Session game = new Session();
+        Assert.Contains("[application] open market://details?id=com.WorldForHomeless.GalraLin", game.Run("click Play_button_script.Rate_button"));
     }
 }
