@@ -39,7 +39,7 @@ namespace UnityEngine.SceneManagement
             for (fixedTime += Time.deltaTime; fixedTime >= Time.fixedDeltaTime - 1e-4f; fixedTime -= Time.fixedDeltaTime)
             {
                 Send(scripts, "FixedUpdate");
-                foreach (GameObject o in objects.ToArray())
+                foreach (GameObject o in objects)
                     if (o.activeSelf) o.GetComponent<Rigidbody2D>()?.Step();
             }
             Send(scripts, "Update");
