@@ -60,7 +60,6 @@ namespace GoogleMobileAds.Api
 
         public void Show()
         {
-            if (used) return;
             used = true;
             Console.WriteLine("[ad] interstitial shown");
         }
@@ -79,7 +78,6 @@ namespace GoogleMobileAds.Api
 
         public void Show(Action<Reward> userRewardEarnedCallback)
         {
-            if (used) return;
             used = true;
             Console.WriteLine("[ad] rewarded shown");
             userRewardEarnedCallback(new Reward());
