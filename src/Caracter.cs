@@ -148,8 +148,8 @@ public class Caracter : MonoBehaviour
         //cash
         float transfer_game_money=float.Parse(Money_transfer.text);
         // Example: with 100 cash, typing 40 moves 40 to the bank and leaves 60 cash; typing 150
-        // only posts the refusal.
-        if(transfer_game_money>cash_to_bank)
+        // or a negative amount only posts the refusal.
+        if(transfer_game_money>cash_to_bank||transfer_game_money<0)
         {
             Caracter_bar_script.Dialog_message=Natification[7];
         }
@@ -171,7 +171,7 @@ public class Caracter : MonoBehaviour
         //cash
         float transfer_game_money=float.Parse(Money_transfer.text);
         // Mirror of Cashtobank, checked against the saved bank balance.
-        if(transfer_game_money>bank)
+        if(transfer_game_money>bank||transfer_game_money<0)
         {
             Caracter_bar_script.Dialog_message=Natification[8];
         }

@@ -84,6 +84,11 @@ public class StatusSceneTests
         Assert.Equal(10f, Caracter_bar_script.Bank);
 
         Assert.Contains("There's not that much money in your bank account.", game.Run("click Caracter.Banktocash"));
+        game.Run("type Caracter.Money_transfer -30");
+        Assert.Contains("You don't have that much cash.", game.Run("click Caracter.Cashtobank"));
+        Assert.Equal(10f, PlayerPrefs.GetFloat("Bank"));
+        Assert.Contains("There's not that much money in your bank account.", game.Run("click Caracter.Banktocash"));
+        Assert.Equal(110f, PlayerPrefs.GetFloat("Game_money"));
         game.Run("type Caracter.Money_transfer 111");
         Assert.Contains("You don't have that much cash.", game.Run("click Caracter.Cashtobank"));
         game.Run("type Caracter.Money_transfer");
