@@ -633,7 +633,7 @@ public class Education : MonoBehaviour
     {
         int Birthday = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
-        if (Caracter_bar_script.Game_money < 500 || PlayerPrefs.GetInt("Acedemic_education") < 2 || PlayerPrefs.GetInt("vehicle") < 3)
+        if (Caracter_bar_script.Game_money < 500 || PlayerPrefs.GetInt("Acedemic_education") < 3 || PlayerPrefs.GetInt("vehicle") < 3)
         {
             Caracter_bar_script.Dialog_message = Natification[23];
         }
