@@ -488,7 +488,11 @@ public class Shop : MonoBehaviour
     /// </summary>
     public void Extrahealth()
     {
-        if (Caracter_bar_script.Coin >=10)
+        if (PlayerPrefs.GetInt("Extrahealth") == 1)
+        {
+            Caracter_bar_script.Dialog_message = Natification[0];
+        }
+        else if (Caracter_bar_script.Coin >=10)
         {
             Caracter_bar_script.Dialog_message = Natification[18];
             Caracter_bar_script.Coin_write(-10);
@@ -506,7 +510,11 @@ public class Shop : MonoBehaviour
     /// </summary>
     public void Extrahunger()
     {
-        if (Caracter_bar_script.Coin >= 10)
+        if (PlayerPrefs.GetInt("Extrahunger") == 1)
+        {
+            Caracter_bar_script.Dialog_message = Natification[0];
+        }
+        else if (Caracter_bar_script.Coin >= 10)
         {
             Caracter_bar_script.Dialog_message = Natification[18];
             Caracter_bar_script.Coin_write(-10);
@@ -524,7 +532,11 @@ public class Shop : MonoBehaviour
     /// </summary>
     public void Invi_police()
     {
-        if (Caracter_bar_script.Coin >= 15)
+        if (PlayerPrefs.GetInt("Invi_police") == 1)
+        {
+            Caracter_bar_script.Dialog_message = Natification[0];
+        }
+        else if (Caracter_bar_script.Coin >= 15)
         {
             Caracter_bar_script.Dialog_message = Natification[20];
             Caracter_bar_script.Coin_write(-15);

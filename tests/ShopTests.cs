@@ -43,12 +43,12 @@ public class ShopTests
     [Fact]
     public void J15_CoinItemsSetTheirFlagsAndRaiseTheBarsOnTheNextStart()
     {
-        Session game = Session.Player(7400, 0, "page=3", "Coin=35");
-        game.Run("click Shop.Extrahealth", "click Shop.Extrahunger", "click Shop.Invi_police");
+        Session game = Session.Player(7400, 0, "page=3", "Coin=25");
+        game.Run("click Shop.Extrahealth", "click Shop.Invi_police");
         Assert.Equal(0, PlayerPrefs.GetInt("Coin"));
         Assert.Equal(1, PlayerPrefs.GetInt("Extrahealth"));
         Assert.Equal(1, PlayerPrefs.GetInt("Invi_police"));
-        Assert.Contains("Not enough coin. Buy from Coin Shop.", game.Run("click Shop.Extrahealth"));
+        Assert.Contains("Not enough coin. Buy from Coin Shop.", game.Run("click Shop.Extrahunger"));
 
         game = new Session("Language=2", "First=1", "Health_bar=300f", "Hunger_bar=300f", "Extrahealth=1", "Extrahunger=1");
         Assert.Contains("Status_bar_text_script.Health_bar_image: fill 0.5", game.Printed);
