@@ -457,7 +457,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 201);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -481,7 +480,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -506,7 +504,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Cook") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -530,7 +527,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -554,7 +550,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Barber") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -601,7 +596,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Carpenter") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -625,7 +619,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Driving") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -649,7 +642,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 1 && PlayerPrefs.GetInt("vehicle") >= 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -673,7 +665,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Acedemic_education") >=2 && PlayerPrefs.GetInt("Sniper") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -697,7 +688,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("Police") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -721,7 +711,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("office") == 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("Lawyer") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -745,7 +734,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Acting") == 1 && PlayerPrefs.GetInt("shelter") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -771,7 +759,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Languagee") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -795,7 +782,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("office") == 1 && PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Architecture") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("building")==1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -821,7 +807,6 @@ public class Jops : MonoBehaviour
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Music") == 1 && PlayerPrefs.GetInt("instrument") == 1)
 
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -845,7 +830,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("shelter") >= 2 && PlayerPrefs.GetInt("Flight") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 3)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -869,7 +853,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Software") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 3 && PlayerPrefs.GetInt("shelter") >= 2 && PlayerPrefs.GetInt("computer")==1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -893,7 +876,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("shelter") >= 2 && PlayerPrefs.GetInt("office") == 1 && PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Economic") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 3)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -917,7 +899,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Religious") == 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -941,7 +922,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Acedemic_education") >= 6 && PlayerPrefs.GetInt("shelter") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -965,7 +945,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Acedemic_education") >= 3 && PlayerPrefs.GetInt("Policy") == 1 && Caracter.Caracter_age_year >= 30)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -989,7 +968,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("factory") == 1 && PlayerPrefs.GetInt("shelter") >= 3 && PlayerPrefs.GetInt("vehicle") >= 4 && PlayerPrefs.GetInt("Acedemic_education") >= 1 && PlayerPrefs.GetInt("Entrepreneurship") == 1 && Caracter.Caracter_age_year >= 30)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -1013,7 +991,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 1 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("Sniper") == 1 && PlayerPrefs.GetInt("Army") == 1)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -1037,7 +1014,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Acedemic_education") >= 2 && PlayerPrefs.GetInt("Medical") == 1 && PlayerPrefs.GetInt("shelter") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
@@ -1061,7 +1037,6 @@ public class Jops : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("vehicle") >= 3 && PlayerPrefs.GetInt("Acedemic_education") >= 4 && PlayerPrefs.GetInt("Space") == 1 && PlayerPrefs.GetInt("shelter") >= 2)
 		{
-			int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
 			int diseases_get = UnityEngine.Random.Range(1, 101);
 
 			if (diseases_get == 99 && PlayerPrefs.GetInt("diseases") == 0)
