@@ -1056,14 +1056,14 @@ public class Jops : MonoBehaviour
 		}
 	}
 
-	public void Police_Caught(int Caught, string Natif)
+	public void Police_Caught(int Prison_days, string Natif)
 	{
-		int Caracter_age_for_ = PlayerPrefs.GetInt("Caracter_age") + Caught;
+		int Caracter_age = PlayerPrefs.GetInt("Caracter_age") + Prison_days;
 
 		Caracter_bar_script.Dialog_message = Natif;
 
 		Caracter_bar_script.Game_money_write(-PlayerPrefs.GetFloat("Game_money"));
-		PlayerPrefs.SetInt("Caracter_age", Caracter_age_for_);
+		PlayerPrefs.SetInt("Caracter_age", Caracter_age);
 	}
 
 	public void Age_w(int Age)
