@@ -142,14 +142,13 @@ public class Caracter : MonoBehaviour
     public void Cashtobank()
     {
         //cash 
-        float cash_to_bank=PlayerPrefs.GetFloat("Game_money");
-        float bank=PlayerPrefs.GetFloat("Bank");
+        float cash=PlayerPrefs.GetFloat("Game_money");
 
         //cash
         float transfer_game_money=float.Parse(Money_transfer.text);
         // Example: with 100 cash, typing 40 moves 40 to the bank and leaves 60 cash; typing 150
         // or a negative amount only posts the refusal.
-        if(transfer_game_money>cash_to_bank||transfer_game_money<0)
+        if(transfer_game_money>cash||transfer_game_money<0)
         {
             Caracter_bar_script.Dialog_message=Natification[7];
         }
@@ -165,7 +164,6 @@ public class Caracter : MonoBehaviour
     public void Banktocash()
     {     
           //cash 
-        float cash_to_bank=PlayerPrefs.GetFloat("Game_money");
         float bank=PlayerPrefs.GetFloat("Bank");
 
         //cash
