@@ -155,7 +155,7 @@ public class Education : MonoBehaviour
 
     public void Primary_scool()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (PlayerPrefs.GetInt("vehicle") < 1)
         {
             Caracter_bar_script.Dialog_message = Natification[2];
@@ -167,7 +167,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 1);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 1)
@@ -179,7 +179,7 @@ public class Education : MonoBehaviour
     }
     public void High_scool()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (PlayerPrefs.GetInt("Acedemic_education") < 1)
         {
             Caracter_bar_script.Dialog_message = Natification[3];
@@ -191,7 +191,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 2);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 2)
@@ -203,7 +203,7 @@ public class Education : MonoBehaviour
     }
     public void Univerdity()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
             Caracter_bar_script.Dialog_message = Natification[4];
@@ -215,7 +215,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 3);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 3)
@@ -226,7 +226,7 @@ public class Education : MonoBehaviour
     }
     public void Master()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (Caracter.Caracter_age_year < 22 || PlayerPrefs.GetInt("Acedemic_education") < 3)
         {
             Caracter_bar_script.Dialog_message = Natification[5];
@@ -238,7 +238,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 4);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 4)
@@ -250,7 +250,7 @@ public class Education : MonoBehaviour
     }
     public void Doctorate()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (Caracter.Caracter_age_year < 24 || PlayerPrefs.GetInt("Acedemic_education") < 4)
         {
             Caracter_bar_script.Dialog_message = Natification[6];
@@ -262,7 +262,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 5);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 5)
@@ -274,7 +274,7 @@ public class Education : MonoBehaviour
     }
     public void Professorship()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         if (Caracter.Caracter_age_year < 30 || PlayerPrefs.GetInt("Acedemic_education") < 5)
         {
             Caracter_bar_script.Dialog_message = Natification[7];
@@ -286,7 +286,7 @@ public class Education : MonoBehaviour
                 PlayerPrefs.SetInt("Acedemic_education", 6);
                 Caracter_bar_script.Dialog_message = Natification[0];
                 Status_bar_text_script.Hunger_bar_write(-20f);
-                PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+                PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
                 ReklamScript.InsterstitialGoster();
             }
             else if (PlayerPrefs.GetInt("Acedemic_education") >= 6)
@@ -300,7 +300,7 @@ public class Education : MonoBehaviour
     #region proffessional education
     public void Driving()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
 
         if (Caracter_bar_script.Game_money < 75 || Caracter.Caracter_age_year < 18)
@@ -317,12 +317,12 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-75f);
             Status_bar_text_script.Health_bar_write(-15f);
             Status_bar_text_script.Hunger_bar_write(-15f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
         }
     }
     public void Fitness()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 50 || PlayerPrefs.GetInt("vehicle") < 2)
         {
@@ -339,13 +339,13 @@ public class Education : MonoBehaviour
             Status_bar_text_script.Health_bar_write(30f);
             Status_bar_text_script.Hunger_bar_write(-10f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Acting()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 250 || PlayerPrefs.GetInt("vehicle") < 3)
         {
@@ -361,13 +361,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-250f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Carpenter()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75 || Caracter.Caracter_age_year < 18)
         {
@@ -382,13 +382,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Carpenter", (1));
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Farmer()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 200 || PlayerPrefs.GetInt("vehicle") < 3)
         {
@@ -406,13 +406,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
             Status_bar_text_script.Hunger_bar_write(-10f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Medical()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 350 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -428,13 +428,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-350f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Lawyer()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 300 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -450,13 +450,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-300f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Police()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 100 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -473,13 +473,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
             Status_bar_text_script.Hunger_bar_write(-10f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Army()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 100 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -496,13 +496,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
             Status_bar_text_script.Hunger_bar_write(-10f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Cook()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -518,13 +518,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
 
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Barber()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75)
         {
@@ -539,13 +539,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Barber", (1));
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Software()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 200 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2 || PlayerPrefs.GetInt("vehicle") < 2)
         {
@@ -561,13 +561,13 @@ public class Education : MonoBehaviour
             Caracter_bar_script.Game_money_write(-200f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-15f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Economic()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 400 || Caracter.Caracter_age_year < 22 || PlayerPrefs.GetInt("Acedemic_education") < 3 || PlayerPrefs.GetInt("vehicle") < 3)
         {
@@ -583,13 +583,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Economic", (1));
             Caracter_bar_script.Game_money_write(-400f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Language()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75)
         {
@@ -604,13 +604,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Languagee", (1));
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Locksmith()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 40)
         {
@@ -625,13 +625,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Locksmith", (1));
             Caracter_bar_script.Game_money_write(-40f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Entrepreneurship()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 500 || PlayerPrefs.GetInt("Acedemic_education") < 3 || PlayerPrefs.GetInt("vehicle") < 3)
         {
@@ -646,13 +646,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Entrepreneurship", (1));
             Caracter_bar_script.Game_money_write(-500f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Religious()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -667,13 +667,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Religious", (1));
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Architecture()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 150 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -688,13 +688,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Architecture", (1));
             Caracter_bar_script.Game_money_write(-150f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Space()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 450 || Caracter.Caracter_age_year < 24 || PlayerPrefs.GetInt("Acedemic_education") < 4)
         {
@@ -708,13 +708,13 @@ public class Education : MonoBehaviour
             }
             Application.LoadLevel("Space_science_scene");
             Caracter_bar_script.Game_money_write(-450f);
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Policy()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 1000 || PlayerPrefs.GetInt("Acedemic_education") < 3 || PlayerPrefs.GetInt("vehicle") < 3)
         {
@@ -729,13 +729,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Policy", (1));
             Caracter_bar_script.Game_money_write(-1000f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Music()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 75)
         {
@@ -750,13 +750,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Music", (1));
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Flight()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 400 || Caracter.Caracter_age_year < 18 || PlayerPrefs.GetInt("Acedemic_education") < 2)
         {
@@ -771,13 +771,13 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Flight", (1));
             Caracter_bar_script.Game_money_write(-400f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
     public void Sniper()
     {
-        int Birthday = PlayerPrefs.GetInt("Caracter_age");
+        int Caracter_age = PlayerPrefs.GetInt("Caracter_age");
         int Education_status = PlayerPrefs.GetInt("Education_status");
         if (Caracter_bar_script.Game_money < 100 || Caracter.Caracter_age_year < 18)
         {
@@ -792,7 +792,7 @@ public class Education : MonoBehaviour
             PlayerPrefs.SetInt("Sniper", (1));
             Caracter_bar_script.Game_money_write(-100f);
             Caracter_bar_script.Dialog_message = Natification[0];
-            PlayerPrefs.SetInt("Caracter_age", Birthday + 60);
+            PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
             ReklamScript.InsterstitialGoster();
         }
     }
