@@ -311,7 +311,7 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Driving") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
             Application.LoadLevel("Driving_licance_scene");
             Caracter_bar_script.Game_money_write(-75f);
@@ -332,9 +332,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Fitness") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Fitness", (1));
+            PlayerPrefs.SetInt("Fitness", 1);
             Caracter_bar_script.Game_money_write(-50f);
             Status_bar_text_script.Health_bar_write(30f);
             Status_bar_text_script.Hunger_bar_write(-10f);
@@ -355,9 +355,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Acting") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Acting", (1));
+            PlayerPrefs.SetInt("Acting", 1);
             Caracter_bar_script.Game_money_write(-250f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
@@ -377,9 +377,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Carpenter") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Carpenter", (1));
+            PlayerPrefs.SetInt("Carpenter", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -399,9 +399,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Farmer") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Farmer", (1));
+            PlayerPrefs.SetInt("Farmer", 1);
             Caracter_bar_script.Game_money_write(-200f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
@@ -422,9 +422,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Medical") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Medical", (1));
+            PlayerPrefs.SetInt("Medical", 1);
             Caracter_bar_script.Game_money_write(-350f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
@@ -444,9 +444,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Lawyer") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Lawyer", (1));
+            PlayerPrefs.SetInt("Lawyer", 1);
             Caracter_bar_script.Game_money_write(-300f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Hunger_bar_write(-15f);
@@ -466,9 +466,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Police") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Police", (1));
+            PlayerPrefs.SetInt("Police", 1);
             Caracter_bar_script.Game_money_write(-100f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
@@ -489,9 +489,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Army") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Army", (1));
+            PlayerPrefs.SetInt("Army", 1);
             Caracter_bar_script.Game_money_write(-100f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-10f);
@@ -512,9 +512,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Cook") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Cook", (1));
+            PlayerPrefs.SetInt("Cook", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
 
@@ -534,9 +534,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Barber") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Barber", (1));
+            PlayerPrefs.SetInt("Barber", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -555,9 +555,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Software") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Software", (1));
+            PlayerPrefs.SetInt("Software", 1);
             Caracter_bar_script.Game_money_write(-200f);
             Caracter_bar_script.Dialog_message = Natification[0];
             Status_bar_text_script.Health_bar_write(-15f);
@@ -578,9 +578,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Economic") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Economic", (1));
+            PlayerPrefs.SetInt("Economic", 1);
             Caracter_bar_script.Game_money_write(-400f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -599,9 +599,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Languagee") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Languagee", (1));
+            PlayerPrefs.SetInt("Languagee", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -620,9 +620,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Locksmith") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Locksmith", (1));
+            PlayerPrefs.SetInt("Locksmith", 1);
             Caracter_bar_script.Game_money_write(-40f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -641,9 +641,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Entrepreneurship") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Entrepreneurship", (1));
+            PlayerPrefs.SetInt("Entrepreneurship", 1);
             Caracter_bar_script.Game_money_write(-500f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -662,9 +662,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Religious") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Religious", (1));
+            PlayerPrefs.SetInt("Religious", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -683,9 +683,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Architecture") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Architecture", (1));
+            PlayerPrefs.SetInt("Architecture", 1);
             Caracter_bar_script.Game_money_write(-150f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -704,7 +704,7 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Space") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
             Application.LoadLevel("Space_science_scene");
             Caracter_bar_script.Game_money_write(-450f);
@@ -724,9 +724,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Policy") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Policy", (1));
+            PlayerPrefs.SetInt("Policy", 1);
             Caracter_bar_script.Game_money_write(-1000f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -745,9 +745,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Music") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Music", (1));
+            PlayerPrefs.SetInt("Music", 1);
             Caracter_bar_script.Game_money_write(-75f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -766,9 +766,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Flight") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Flight", (1));
+            PlayerPrefs.SetInt("Flight", 1);
             Caracter_bar_script.Game_money_write(-400f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
@@ -787,9 +787,9 @@ public class Education : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("Sniper") == 0)
             {
-                PlayerPrefs.SetInt("Education_status", (Education_status + 1));
+                PlayerPrefs.SetInt("Education_status", Education_status + 1);
             }
-            PlayerPrefs.SetInt("Sniper", (1));
+            PlayerPrefs.SetInt("Sniper", 1);
             Caracter_bar_script.Game_money_write(-100f);
             Caracter_bar_script.Dialog_message = Natification[0];
             PlayerPrefs.SetInt("Caracter_age", Caracter_age + 60);
