@@ -24,7 +24,7 @@ public class Space_science : MonoBehaviour
     /// Hit cooldown in seconds. A hit counts only once this reaches 0, and each counted hit sets it
     /// back to 2.
     /// </summary>
-    private float Counter2 = 2f;
+    private float Hit_cooldown = 2f;
     public bool left, right;
     public Text Asteroid_text;
     int asteroid;
@@ -72,7 +72,7 @@ public class Space_science : MonoBehaviour
 
     void Update()
     {
-        Counter2 -= Time.deltaTime;
+        Hit_cooldown -= Time.deltaTime;
         Counter -= Time.deltaTime;
         Counter_text.text = "Time: " + (int)Counter;
         // This fires when about one second is shown. Finish sets timeScale to 0, which makes
@@ -116,8 +116,8 @@ public class Space_science : MonoBehaviour
     }
     private void OnTriggerEnter2D(Collider2D coll)
     {
-        // Counter2 also starts at 2, so hits during the first two seconds of play are ignored.
-        if(coll.gameObject.tag=="Asteroid" && Counter2<=0)
+        // Hit_cooldown also starts at 2, so hits during the first two seconds of play are ignored.
+        if(coll.gameObject.tag=="Asteroid" && Hit_cooldown<=0)
         {
             asteroid++;
             Asteroid_text.text = "Asteroid: " + asteroid;
@@ -126,7 +126,7 @@ public class Space_science : MonoBehaviour
             {
                 Dead();
             }
-            Counter2 = 2;
+            Hit_cooldown = 2;
         }
     }
     public void Start_button()
