@@ -76,8 +76,7 @@ public class Status_bar_text_script : MonoBehaviour
     {
         // The delta is added to the saved value, not to Health_bar, and only the upper bound is
         // clamped. Example: 280 saved, a maximum of 300 and +50 give 330, which is clamped to 300.
-        float a = PlayerPrefs.GetFloat("Health_bar");
-        H_b_w += a;
+        H_b_w += PlayerPrefs.GetFloat("Health_bar");
         if (H_b_w > Health_bar_max)
         {
             H_b_w = Health_bar_max;
@@ -97,8 +96,7 @@ public class Status_bar_text_script : MonoBehaviour
     }
     public static void Hunger_bar_write(float Hun_b_w)
     {
-        float a = PlayerPrefs.GetFloat("Hunger_bar");
-        Hun_b_w += a;
+        Hun_b_w += PlayerPrefs.GetFloat("Hunger_bar");
         if (Hun_b_w > Hunger_bar_max)
         {
             Hun_b_w = Hunger_bar_max;
